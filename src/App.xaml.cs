@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace CheckBoxBeispiel
+{
+    public partial class App : Application
+    {
+    }
+}
