@@ -12,7 +12,9 @@ namespace CheckBoxBeispiel
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-
+            // Starting cleared raises no Unchecked event, so show the starting state here.
+            checkBox1_Unchecked(checkBox1, e);
+            checkBox2_Unchecked(checkBox2, e);
         }
 
         private void checkBox1_Checked(object sender, RoutedEventArgs e)
